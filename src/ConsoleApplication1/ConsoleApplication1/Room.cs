@@ -18,7 +18,8 @@ namespace LinqHotels
 
         int hotelNo;
         public int HotelNo
-        { get
+        {
+            get
             {
                 return hotelNo;
             }
